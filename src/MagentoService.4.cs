@@ -2,6 +2,22 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
     public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:Action", RequestNamespace="urn:Magento", ResponseNamespace="urn:Magento")]
+        [return: System.Xml.Serialization.SoapElementAttribute("isRemoved")]
+        public bool catalogProductAttributeSetAttributeRemove(string sessionId, string attributeId, string attributeSetId) {
+            object[] results = this.Invoke("catalogProductAttributeSetAttributeRemove", new object[] {
+                        sessionId,
+                        attributeId,
+                        attributeSetId});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void catalogProductAttributeSetAttributeRemoveAsync(string sessionId, string attributeId, string attributeSetId) {
+            this.catalogProductAttributeSetAttributeRemoveAsync(sessionId, attributeId, attributeSetId, null);
+        }
+        
+        /// <remarks/>
         public void catalogProductAttributeSetAttributeRemoveAsync(string sessionId, string attributeId, string attributeSetId, object userState) {
             // The completion delegate is created on the first background call and then reused by
             // every later call of this operation. It only forwards to the event, so one instance
