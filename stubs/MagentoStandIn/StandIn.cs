@@ -67,7 +67,7 @@ namespace MagentoStandIn {
             this.listener.Prefixes.Add(prefix);
             this.user = user;
             this.key = key;
-            string data = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "shop.xml");
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "shop.xml");
             foreach (XElement element in XDocument.Load(data).Root.Elements()) {
                 Record record = new Record { Id = (string)element.Attribute("id") };
                 foreach (XAttribute field in element.Attributes()) {
@@ -378,15 +378,14 @@ namespace MagentoStandIn {
             return Convert(records[0], type);
         }
 
-        // The record as an entity: the members whose names match its fields (a member x_id also takes
-        // a field x), and its id in the first member of an id still empty.
+        // The record as an entity: the members whose names match its fields, and its id in the first
+        // member of an id still empty.
         static object Convert(Record record, Type type) {
             object entity = Activator.CreateInstance(type);
             PropertyInfo[] properties = type.GetProperties().Where(p => !p.Name.EndsWith("Specified")).ToArray();
             foreach (PropertyInfo property in properties) {
-                string name = Key(property.Name);
                 object value;
-                if (record.TryGetValue(name, out value) || (name.EndsWith("id") && record.TryGetValue(name.Substring(0, name.Length - 2), out value))) {
+                if (record.TryGetValue(Key(property.Name), out value)) {
                     Set(entity, property, value);
                 }
             }
