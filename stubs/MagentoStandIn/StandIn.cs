@@ -30,7 +30,44 @@ namespace MagentoStandIn {
             "catalogProductLink", "catalogProductCustomOption", "catalogProductCustomOptionValue",
             "catalogProductDownloadableLink", "catalogProductTag", "catalogInventoryStockItem", "salesOrder",
             "salesOrderInvoice", "salesOrderShipment", "salesOrderCreditmemo", "shoppingCart", "shoppingCartProduct",
-            "giftMessage", "lormeroProducts" };
+            "giftMessage", "lormeroProducts", "catalogCategoryProduct", "catalogProductAttributeOption",
+            "catalogProductAttributeSetGroup", "salesOrderShipmentTrack" };
+
+        // The verbs of the methods that work on other records than their resource's own (AssignProduct, AddTrack).
+        static readonly string[] Verbs = { "Assigned", "Assign", "Add", "Update", "Remove" };
+
+        // Resources whose records are those of others: a stock item is its product, a gift message is kept
+        // on its quote or quote item, and the feed's calls name orders and products.
+        static readonly Dictionary<string, string[]> Views = new Dictionary<string, string[]> {
+            { "catalogInventoryStockItem", new[] { "catalogProduct" } },
+            { "giftMessage", new[] { "shoppingCart", "shoppingCartProduct" } },
+            { "lormeroProducts", new[] { "salesOrder", "catalogProduct" } } };
+
+        // The fields that the records know under another name than a call's (or one call's) argument.
+        static readonly Dictionary<string, string> Aliases = new Dictionary<string, string> {
+            { "attributesetname", "name" }, { "tag", "name" }, { "attribute", "attributeid" }, { "parentcategory", "parentid" },
+            { "carrier", "carriercode" }, { "tracknumber", "number" },
+            { "salesorderinvoicecreate.invoiceincrementid", "orderincrementid" }, { "shoppingcartshippingmethod.method", "shippingmethod" } };
+
+        // The fields that name a record of another resource; the records keep that record's id in them.
+        static readonly Dictionary<string, string> References = new Dictionary<string, string> {
+            { "product", "catalogProduct" }, { "linkedproduct", "catalogProduct" }, { "productid", "catalogProduct" },
+            { "attributeid", "catalogProductAttribute" } };
+
+        // The fields of a product that a record made for it (a category's product, a link, a cart line) shows.
+        static readonly string[] ProductFields = { "sku", "name", "set", "type" };
+
+        // The list members that hold other records: the records of a resource whose field names the record.
+        static readonly string[][] Lists = {
+            new[] { "children", "catalogCategory", "parentid" }, new[] { "tracks", "salesOrderShipmentTrack", "shipmentincrementid" } };
+
+        // The states that an operation gives the record it works on: a value, or @ and the field to take it from.
+        static readonly Dictionary<string, string[]> States = new Dictionary<string, string[]> {
+            { "salesOrderHold", new[] { "holdbeforestatus=@status", "holdbeforestate=@state", "status=holded", "state=holded" } },
+            { "salesOrderUnhold", new[] { "status=@holdbeforestatus", "state=@holdbeforestate" } },
+            { "salesOrderCancel", new[] { "status=canceled", "state=canceled" } },
+            { "salesOrderInvoiceCreate", new[] { "state=1" } }, { "salesOrderInvoiceCapture", new[] { "state=2" } },
+            { "salesOrderInvoiceVoid", new[] { "state=3" } }, { "salesOrderInvoiceCancel", new[] { "state=3" } } };
 
         // The fields by which an argument names a record, besides its id.
         static readonly string[] Identifiers = { "sku", "incrementid", "code", "attributecode" };
@@ -179,6 +216,11 @@ namespace MagentoStandIn {
             }
             string resource = this.shop.Keys.Concat(Resources).Where(operation.StartsWith).OrderBy(r => r.Length).LastOrDefault() ?? operation;
             string method = operation.Substring(resource.Length);
+            string verb = Verbs.FirstOrDefault(method.StartsWith);
+            if (verb != null && Resources.Contains(resource + method.Substring(verb.Length).TrimEnd('s'))) {
+                resource += method.Substring(verb.Length).TrimEnd('s');
+                method = verb;
+            }
             List<Record> records = this.Records(resource);
             // The call's arguments: its scalars, in order, name records; all of them, entities spread
             // into their fields, make the fields that a record gets from the call.
@@ -193,8 +235,11 @@ namespace MagentoStandIn {
                     continue;
                 }
                 if (value is string || value is int) {
-                    scalars.Add(new KeyValuePair<string, object>(Key(parameters[i].Name), value));
-                    fields[Key(parameters[i].Name)] = value;
+                    string key = Key(operation + "." + parameters[i].Name);
+                    key = key.Contains(".") ? Key(parameters[i].Name) : key;
+                    value = this.Resolve(key, value);
+                    scalars.Add(new KeyValuePair<string, object>(key, value));
+                    fields[key] = value;
                 }
                 else if (value is filters) {
                     filters = (filters)value;
@@ -213,25 +258,40 @@ namespace MagentoStandIn {
                     Spread(value, fields);
                 }
             }
+            foreach (string key in fields.Keys.ToList()) {
+                fields[key] = this.Resolve(key, fields[key]);
+            }
+            if (resource == "shoppingCart" && (method == "Info" || method == "Totals" || method == "Order")) {
+                return this.Checkout(method, this.Find(resource, scalars), result);
+            }
             if (method == "Create" || method == "Add" || method == "Assign") {
                 List<Record> made = new List<Record>();
-                foreach (Record each in Each(elements, fields)) {
+                foreach (Record each in this.Each(elements, fields)) {
                     each.Id = (++this.lastId).ToString(CultureInfo.InvariantCulture);
+                    // A record made for a product shows the product: the last that the call names.
+                    Record product = new[] { "linkedproduct", "product", "productid" }.Where(each.ContainsKey).Select(k => this.Named(k, each[k])).FirstOrDefault();
+                    if (product != null) {
+                        each["productid"] = product.Id;
+                        foreach (string field in ProductFields.Where(f => product.ContainsKey(f) && !each.ContainsKey(f))) {
+                            each[field] = product[field];
+                        }
+                    }
+                    Change(operation, each);
                     records.Add(each);
                     made.Add(each);
                 }
-                return Reply(result, made);
+                return this.Reply(result, made);
             }
             if (result.IsArray && elements == null) {
                 IEnumerable<Record> found = names != null
                     ? names.Select(n => this.Find(resource, new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("", n) }))
                     : records.Where(r => Matches(r, scalars) && Matches(r, filters));
-                return Reply(result, found.ToList());
+                return this.Reply(result, found.ToList());
             }
             if (method == "MultiUpdate") {
                 for (int i = 0; i < elements.Length; i++) {
                     Record record = this.Find(resource, new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("", names[i]) });
-                    Merge(record, Each(elements, fields)[i], null);
+                    Merge(record, this.Each(elements, fields)[i], null);
                 }
                 return true;
             }
@@ -239,7 +299,7 @@ namespace MagentoStandIn {
                 // One record of the resource for each element: found by the named record's scalars
                 // and the element's own ids.
                 List<Record> done = new List<Record>();
-                foreach (Record each in Each(elements, fields)) {
+                foreach (Record each in this.Each(elements, fields)) {
                     List<KeyValuePair<string, object>> ids = scalars.Concat(each.Where(f => f.Key.EndsWith("id") || f.Key == "sku").Where(f => f.Value is string || f.Value is int)).ToList();
                     Record record = method == "Update" || method == "Remove" ? records.FirstOrDefault(r => r.ContainsKey(ids[0].Key) && Matches(r, ids)) : this.Find(resource, ids);
                     if (record == null && method == "Update") {
@@ -255,10 +315,10 @@ namespace MagentoStandIn {
                     Merge(record, each, null);
                     done.Add(record);
                 }
-                return Reply(result, done);
+                return this.Reply(result, done);
             }
             {
-                Record record = method == "CurrentStore" ? this.Find("store", scalars) : this.Find(resource, scalars);
+                Record record = method.StartsWith("List") ? new Record() : method.EndsWith("CurrentStore") ? this.Find("store", scalars) : this.Find(resource, scalars);
                 if (method == "Delete" || method == "Remove") {
                     foreach (List<Record> list in this.shop.Values) {
                         list.Remove(record);
@@ -266,12 +326,15 @@ namespace MagentoStandIn {
                 }
                 else if (!Reads.Any(method.StartsWith)) {
                     Merge(record, fields, scalars.Select(s => s.Key).FirstOrDefault(k => Names(record, fields[k])));
+                    Change(operation, record);
                 }
-                object answer = Reply(result, new List<Record> { record });
+                object answer = this.Reply(result, new List<Record> { record });
                 if (method.StartsWith("List")) {
-                    // A single result that holds lists: each list of it gets the resource's matching records.
+                    // A single result that holds lists: each list of it (links, samples) gets the resource's
+                    // matching records of its resource type.
                     foreach (PropertyInfo list in result.GetProperties().Where(p => p.PropertyType.IsArray && p.PropertyType.GetElementType().IsClass && p.PropertyType != typeof(string[]))) {
-                        list.SetValue(answer, Reply(list.PropertyType, records.Where(r => Matches(r, scalars)).ToList()));
+                        List<KeyValuePair<string, object>> kind = scalars.Concat(new[] { new KeyValuePair<string, object>("resourcetype", list.Name.TrimEnd('s')) }).ToList();
+                        list.SetValue(answer, this.Reply(list.PropertyType, records.Where(r => Matches(r, kind)).ToList()));
                     }
                 }
                 return answer;
@@ -294,14 +357,15 @@ namespace MagentoStandIn {
         }
 
         // The record that the scalars name: by its id or identifier in the resource, by the fields that
-        // it shares with the scalars there (the first scalar among them), or by the first scalar's id
-        // anywhere in the shop.
+        // it shares with the scalars that identify (ids, products and types; the first among them), or,
+        // for a resource whose records are others', by the first scalar's id in those.
         Record Find(string resource, List<KeyValuePair<string, object>> scalars) {
             List<Record> records = this.Records(resource);
+            List<KeyValuePair<string, object>> ids = scalars.Where(s => s.Key.EndsWith("id") || s.Key.EndsWith("product") || s.Key.EndsWith("type")).ToList();
             Record found = scalars.Count == 0 ? records.FirstOrDefault()
                 : scalars.Select(s => records.FirstOrDefault(r => Names(r, s.Value))).FirstOrDefault(r => r != null)
-                ?? records.FirstOrDefault(r => r.ContainsKey(scalars[0].Key) && Matches(r, scalars))
-                ?? this.shop.Values.SelectMany(r => r).FirstOrDefault(r => Names(r, scalars[0].Value));
+                ?? records.FirstOrDefault(r => ids.Count > 0 && r.ContainsKey(ids[0].Key) && Matches(r, ids))
+                ?? (Views.ContainsKey(resource) ? Views[resource].SelectMany(this.Records).FirstOrDefault(r => Names(r, scalars[0].Value)) : null);
             if (found == null) {
                 throw new Fault("102", "Requested entity does not exist.");
             }
@@ -327,18 +391,89 @@ namespace MagentoStandIn {
             return pairs.All(p => record.ContainsKey(p.Key) && Text(record[p.Key]) == Text(p.Value));
         }
 
-        // The call's fields once for each element of an entity array, with that element's fields.
-        static List<Record> Each(Array elements, Record fields) {
+        // The call's fields once for each element of an entity array, with that element's fields; an
+        // element that names its product by sku alone names it by id too.
+        List<Record> Each(Array elements, Record fields) {
             List<Record> each = new List<Record>();
             foreach (object element in elements ?? new object[] { null }) {
                 Record record = new Record();
                 Merge(record, fields, null);
                 if (element != null) {
                     Spread(element, record);
+                    foreach (string key in record.Keys.ToList()) {
+                        record[key] = this.Resolve(key, record[key]);
+                    }
+                    Record product = record.ContainsKey("sku") && !record.ContainsKey("productid") ? this.Named("productid", record["sku"]) : null;
+                    if (product != null) {
+                        record["productid"] = product.Id;
+                    }
                 }
                 each.Add(record);
             }
             return each;
+        }
+
+        // The record that a reference field's value names, by its id or identifier.
+        Record Named(string key, object value) {
+            string resource;
+            return References.TryGetValue(key, out resource) ? this.Records(resource).FirstOrDefault(r => Names(r, value)) : null;
+        }
+
+        // A reference field's value as the id of the record that it names; any other value as it is.
+        object Resolve(string key, object value) {
+            Record named = this.Named(key, value);
+            return named == null ? value : named.Id;
+        }
+
+        // The states that the operation gives the record.
+        static void Change(string operation, Record record) {
+            string[] changes;
+            if (States.TryGetValue(operation, out changes)) {
+                foreach (string[] change in changes.Select(c => c.Split('='))) {
+                    string from = change[1].TrimStart('@');
+                    if (from == change[1] || record.ContainsKey(from)) {
+                        record[change[0]] = from == change[1] ? change[1] : record[from];
+                    }
+                }
+            }
+        }
+
+        // A quote's items and totals: its cart products at their products' prices, and the price of the
+        // shipping method chosen for it. Totals lists the totals; Order makes an order of the quote.
+        object Checkout(string method, Record quote, Type result) {
+            List<Record> lines = this.Records("shoppingCartProduct").Where(l => Text(l["quoteid"]) == quote.Id).ToList();
+            foreach (Record line in lines) {
+                Record product = this.Find("catalogProduct", new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("", line["productid"]) });
+                line["price"] = product.ContainsKey("price") ? product["price"] : "0";
+                line["rowtotal"] = Text(Number(line["qty"]) * Number(line["price"]));
+            }
+            Record rate = this.Records("shoppingCartShippingList").FirstOrDefault(r => quote.ContainsKey("shippingmethod") && Names(r, quote["shippingmethod"]));
+            decimal subtotal = lines.Sum(l => Number(l["rowtotal"])), shipping = rate == null ? 0 : Number(rate["price"]);
+            quote["items"] = lines;
+            quote["itemscount"] = lines.Count;
+            quote["itemsqty"] = Text(lines.Sum(l => Number(l["qty"])));
+            quote["subtotal"] = Text(subtotal);
+            quote["shippingamount"] = Text(shipping);
+            quote["grandtotal"] = Text(subtotal + shipping);
+            if (method == "Totals") {
+                string[] titles = { "Subtotal", "Shipping", "Grand Total" };
+                decimal[] amounts = { subtotal, shipping, subtotal + shipping };
+                return this.Reply(result, titles.Select((t, i) => new Record { { "title", t }, { "amount", Text(amounts[i]) } }).ToList());
+            }
+            if (method == "Order") {
+                // Its id the next increment id of the orders.
+                Record order = new Record { Id = Text(this.Records("salesOrder").Max(o => long.Parse(o.Id, CultureInfo.InvariantCulture)) + 1) };
+                Merge(order, quote, null);
+                foreach (string field in new[] { "email", "firstname", "lastname" }.Where(quote.ContainsKey)) {
+                    order["customer" + field] = quote[field];
+                }
+                order["quoteid"] = quote.Id;
+                order["status"] = "pending";
+                order["state"] = "new";
+                this.Records("salesOrder").Add(order);
+                return order.Id;
+            }
+            return this.Reply(result, new List<Record> { quote });
         }
 
         static void Merge(Record record, Record fields, string except) {
@@ -357,7 +492,7 @@ namespace MagentoStandIn {
             }
         }
 
-        static object Reply(Type type, List<Record> records) {
+        object Reply(Type type, List<Record> records) {
             if (type == typeof(bool)) {
                 return true;
             }
@@ -371,33 +506,58 @@ namespace MagentoStandIn {
             if (type.IsArray) {
                 Array array = Array.CreateInstance(type.GetElementType(), records.Count);
                 for (int i = 0; i < records.Count; i++) {
-                    array.SetValue(Reply(type.GetElementType(), new List<Record> { records[i] }), i);
+                    array.SetValue(this.Reply(type.GetElementType(), new List<Record> { records[i] }), i);
                 }
                 return array;
             }
-            return Convert(records[0], type);
+            return this.Convert(records[0], type);
         }
 
-        // The record as an entity: the members whose names match its fields, and its id in the first
-        // member of an id still empty.
-        static object Convert(Record record, Type type) {
+        // The record as an entity: the members whose names match its fields, the lists of the records
+        // that name it, an entry's key its name, a response's result true (the call succeeded); its id in
+        // the first member of an id (or a value) still empty, and in the member named after its resource
+        // (track_id) if that is still empty.
+        object Convert(Record record, Type type) {
             object entity = Activator.CreateInstance(type);
             PropertyInfo[] properties = type.GetProperties().Where(p => !p.Name.EndsWith("Specified")).ToArray();
             foreach (PropertyInfo property in properties) {
                 object value;
+                string[] list = Lists.FirstOrDefault(l => l[0] == property.Name);
                 if (record.TryGetValue(Key(property.Name), out value)) {
-                    Set(entity, property, value);
+                    this.Set(entity, property, value);
+                }
+                else if (list != null) {
+                    this.Set(entity, property, this.Records(list[1]).Where(r => r.ContainsKey(list[2]) && Text(r[list[2]]) == record.Id).ToList());
+                }
+                else if (property.Name == "key" && record.ContainsKey("name")) {
+                    this.Set(entity, property, record["name"]);
+                }
+                else if (property.Name == "result") {
+                    this.Set(entity, property, true);
                 }
             }
-            PropertyInfo id = properties.FirstOrDefault(p => (p.Name.EndsWith("_id") || p.Name.EndsWith("Id")) && (p.GetValue(entity) == null || 0.Equals(p.GetValue(entity))));
-            if (id != null) {
-                Set(entity, id, record.Id);
+            string resource = this.shop.FirstOrDefault(p => p.Value.Contains(record)).Key ?? "";
+            string own = resource.Substring(Math.Max(0, resource.LastIndexOfAny("ABCDEFGHIJKLMNOPQRSTUVWXYZ".ToCharArray()))).ToLowerInvariant() + "_id";
+            Func<PropertyInfo, bool> empty = p => p.GetValue(entity) == null || 0.Equals(p.GetValue(entity));
+            PropertyInfo[] ids = { properties.FirstOrDefault(p => (p.Name.EndsWith("_id") || p.Name.EndsWith("Id") || p.Name == "value") && empty(p)), properties.FirstOrDefault(p => p.Name == own) };
+            foreach (PropertyInfo id in ids.Where(p => p != null && empty(p))) {
+                this.Set(entity, id, record.Id);
             }
             return entity;
         }
 
-        static void Set(object entity, PropertyInfo property, object value) {
+        void Set(object entity, PropertyInfo property, object value) {
             Type type = property.PropertyType;
+            if (value is List<Record>) {
+                if (!type.IsArray) {
+                    return;
+                }
+                value = this.Reply(type, (List<Record>)value);
+            }
+            if (value is catalogProductAttributeOptionLabelEntity[]) {
+                // An option's label: the value of its first label.
+                value = ((catalogProductAttributeOptionLabelEntity[])value).Select(l => l.value).FirstOrDefault();
+            }
             if (!type.IsInstanceOfType(value)) {
                 if (!(value is string || value is int || value is double || value is bool) || !(type == typeof(string) || type.IsValueType)) {
                     return;
@@ -423,7 +583,12 @@ namespace MagentoStandIn {
         }
 
         static string Key(string name) {
-            return name.Replace("_", "").ToLowerInvariant();
+            string key = name.Replace("_", "").ToLowerInvariant(), alias;
+            return Aliases.TryGetValue(key, out alias) ? alias : key;
+        }
+
+        static decimal Number(object value) {
+            return System.Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
 
         static string Text(object value) {

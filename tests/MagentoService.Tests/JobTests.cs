@@ -64,16 +64,19 @@ namespace MagentoService.Tests {
             int shoes = this.service.catalogCategoryCreate(this.session, 2, new catalogCategoryEntityCreate { name = "Shoes", is_active = 1, is_activeSpecified = true }, "default");
             int boots = this.service.catalogCategoryCreate(this.session, shoes, new catalogCategoryEntityCreate { name = "Boots" }, "default");
             Assert.True(this.service.catalogCategoryUpdate(this.session, boots, new catalogCategoryEntityCreate { name = "Winter boots" }, "default"));
+            catalogCategoryTree tree = this.service.catalogCategoryTree(this.session, shoes.ToString(), null);
+            Assert.Equal(new[] { "Shoes", "Winter boots" }, new[] { tree.name, tree.children.Single().name });
+            Assert.Equal(new[] { boots }, this.service.catalogCategoryLevel(this.session, null, "default", shoes.ToString()).Select(c => c.category_id));
             Assert.True(this.service.catalogCategoryMove(this.session, boots, 2, null));
             catalogCategoryInfo info = this.service.catalogCategoryInfo(this.session, boots, null, null);
             Assert.Equal(new[] { boots.ToString(), "Winter boots", "2" }, new[] { info.category_id, info.name, info.parent_id });
-            Assert.Equal("Shoes", this.service.catalogCategoryTree(this.session, shoes.ToString(), null).name);
-            Assert.Contains(this.service.catalogCategoryLevel(this.session, null, "default", null), c => c.category_id == boots);
-            int product = this.NewProduct("cat-1");
-            Assert.True(this.service.catalogCategoryAssignProduct(this.session, shoes, product.ToString(), "3", null));
+            int product = this.NewProduct("cat-1"), other = this.NewProduct("cat-2");
+            Assert.True(this.service.catalogCategoryAssignProduct(this.session, shoes, "cat-1", "3", "sku"));
+            Assert.True(this.service.catalogCategoryAssignProduct(this.session, shoes, other.ToString(), "4", null));
             Assert.True(this.service.catalogCategoryUpdateProduct(this.session, shoes, product.ToString(), "5", null));
-            Assert.Contains(this.service.catalogCategoryAssignedProducts(this.session, shoes), p => p.position == 5);
-            Assert.True(this.service.catalogCategoryRemoveProduct(this.session, shoes, product.ToString(), null));
+            Assert.True(this.service.catalogCategoryRemoveProduct(this.session, shoes, "cat-2", "sku"));
+            catalogAssignedProduct assigned = this.service.catalogCategoryAssignedProducts(this.session, shoes).Single();
+            Assert.Equal(new object[] { product, "cat-1", 5 }, new object[] { assigned.product_id, assigned.sku, assigned.position });
             Assert.True(this.service.catalogCategoryDelete(this.session, boots));
             Assert.Equal("102", Fault(() => this.service.catalogCategoryInfo(this.session, boots, null, null)));
         }
@@ -111,17 +114,24 @@ namespace MagentoService.Tests {
             Assert.Equal(new[] { size.ToString(), "size", "text", "store" }, new[] { read.attribute_id, read.attribute_code, read.frontend_input, read.scope });
             catalogProductAttributeOptionEntityToAdd option = new catalogProductAttributeOptionEntityToAdd { label = new[] { new catalogProductAttributeOptionLabelEntity { store_id = new[] { "0" }, value = "XL" } } };
             Assert.True(this.service.catalogProductAttributeAddOption(this.session, "size", option));
-            Assert.True(this.service.catalogProductAttributeRemoveOption(this.session, "size", "1"));
+            option.label[0].value = "S";
+            Assert.True(this.service.catalogProductAttributeAddOption(this.session, size.ToString(), option));
+            catalogAttributeOptionEntity[] added = this.service.catalogProductAttributeOptions(this.session, size.ToString(), null);
+            Assert.Equal(new[] { "XL", "S" }, added.Select(o => o.label));
+            Assert.True(this.service.catalogProductAttributeRemoveOption(this.session, "size", added[1].value));
+            Assert.Equal("XL", this.service.catalogProductAttributeOptions(this.session, size.ToString(), null).Single().label);
             Assert.True(this.service.catalogProductAttributeRemove(this.session, "size"));
             Assert.Equal("102", Fault(() => this.service.catalogProductAttributeInfo(this.session, "size")));
 
             int set = this.service.catalogProductAttributeSetCreate(this.session, "Shoes", "4");
-            Assert.Contains(this.service.catalogProductAttributeSetList(this.session), s => s.set_id == set);
+            Assert.Contains(this.service.catalogProductAttributeSetList(this.session), s => s.set_id == set && s.name == "Shoes");
             Assert.True(this.service.catalogProductAttributeSetAttributeAdd(this.session, "92", set.ToString(), null, null));
             Assert.True(this.service.catalogProductAttributeSetAttributeRemove(this.session, "92", set.ToString()));
             int group = this.service.catalogProductAttributeSetGroupAdd(this.session, set.ToString(), "Sizes");
+            Assert.NotEqual(set, group);
             Assert.True(this.service.catalogProductAttributeSetGroupRename(this.session, group.ToString(), "Fit"));
             Assert.True(this.service.catalogProductAttributeSetGroupRemove(this.session, group.ToString()));
+            Assert.Equal("102", Fault(() => this.service.catalogProductAttributeSetGroupRename(this.session, group.ToString(), "Fit")));
             Assert.True(this.service.catalogProductAttributeSetRemove(this.session, set.ToString(), null));
             Assert.DoesNotContain(this.service.catalogProductAttributeSetList(this.session), s => s.set_id == set);
         }
@@ -159,9 +169,10 @@ namespace MagentoService.Tests {
             Assert.Equal(new[] { "related", "up_sell" }, this.service.catalogProductLinkTypes(this.session));
             Assert.Equal("position", this.service.catalogProductLinkAttributes(this.session, "related").Single().code);
             string shirt = this.NewProduct("link-1").ToString(), tie = this.NewProduct("link-2").ToString();
-            Assert.True(this.service.catalogProductLinkAssign(this.session, "related", shirt, tie, new catalogProductLinkEntity { position = "1" }, null));
+            Assert.True(this.service.catalogProductLinkAssign(this.session, "related", "link-1", "link-2", new catalogProductLinkEntity { position = "1" }, "sku"));
             Assert.True(this.service.catalogProductLinkUpdate(this.session, "related", shirt, tie, new catalogProductLinkEntity { position = "2" }, null));
-            Assert.Equal("2", this.service.catalogProductLinkList(this.session, "related", shirt, null).Single().position);
+            catalogProductLinkEntity link = this.service.catalogProductLinkList(this.session, "related", shirt, null).Single();
+            Assert.Equal(new[] { tie, "link-2", "2" }, new[] { link.product_id, link.sku, link.position });
             Assert.Empty(this.service.catalogProductLinkList(this.session, "up_sell", shirt, null));
             Assert.True(this.service.catalogProductLinkRemove(this.session, "related", shirt, tie, null));
             Assert.Empty(this.service.catalogProductLinkList(this.session, "related", shirt, null));
@@ -192,17 +203,21 @@ namespace MagentoService.Tests {
         public void DownloadableLinks() {
             string product = this.NewProduct("dl-1").ToString();
             int link = this.service.catalogProductDownloadableLinkAdd(this.session, product, new catalogProductDownloadableLinkAddEntity { title = "Manual", link_url = "http://127.0.0.1/manual.pdf" }, "link", null, null);
-            catalogProductDownloadableLinkEntity read = this.service.catalogProductDownloadableLinkList(this.session, product, null, null).links.Single();
-            Assert.Equal(new[] { link.ToString(), "Manual" }, new[] { read.link_id, read.title });
+            int sample = this.service.catalogProductDownloadableLinkAdd(this.session, "dl-1", new catalogProductDownloadableLinkAddEntity { title = "Preview" }, "sample", null, "sku");
+            catalogProductDownloadableLinkInfoEntity read = this.service.catalogProductDownloadableLinkList(this.session, product, null, null);
+            Assert.Equal(new[] { link.ToString(), "Manual", sample.ToString(), "Preview" }, new[] { read.links.Single().link_id, read.links.Single().title, read.samples.Single().sample_id, read.samples.Single().title });
             Assert.True(this.service.catalogProductDownloadableLinkRemove(this.session, link.ToString(), "link"));
-            Assert.Empty(this.service.catalogProductDownloadableLinkList(this.session, product, null, null).links);
+            read = this.service.catalogProductDownloadableLinkList(this.session, product, null, null);
+            Assert.Equal(new[] { 0, 1 }, new[] { read.links.Length, read.samples.Length });
         }
 
         [Fact]
         public void ProductTags() {
             string product = this.NewProduct("tag-1").ToString();
-            this.service.catalogProductTagAdd(this.session, new catalogProductTagAddEntity { tag = "summer", product_id = product, store = "1" });
-            string tag = this.service.catalogProductTagList(this.session, product, "1").Single().tag_id;
+            associativeEntity added = this.service.catalogProductTagAdd(this.session, new catalogProductTagAddEntity { tag = "summer", product_id = product, store = "1" }).Single();
+            string tag = added.value;
+            catalogProductTagListEntity listed = this.service.catalogProductTagList(this.session, product, "1").Single();
+            Assert.Equal(new[] { "summer", tag, "summer" }, new[] { added.key, listed.tag_id, listed.name });
             Assert.True(this.service.catalogProductTagUpdate(this.session, tag, new catalogProductTagUpdateEntity { name = "holiday", status = "1" }, "1"));
             catalogProductTagInfoEntity read = this.service.catalogProductTagInfo(this.session, tag, "1");
             Assert.Equal(new[] { "holiday", "1" }, new[] { read.name, read.status });
@@ -223,26 +238,35 @@ namespace MagentoService.Tests {
         [Fact]
         public void Orders() {
             filters pending = new filters { filter = new[] { new associativeEntity { key = "status", value = "pending" } } };
-            Assert.Equal("100000001", this.service.salesOrderList(this.session, pending).Single().increment_id);
+            Assert.Contains(this.service.salesOrderList(this.session, pending), o => o.increment_id == "100000001");
             Assert.True(this.service.salesOrderAddComment(this.session, "100000001", "processing", "Packed", "0"));
             salesOrderEntity read = this.service.salesOrderInfo(this.session, "100000001");
             Assert.Equal(new[] { "Ana", "processing" }, new[] { read.customer_firstname, read.status });
-            Assert.Empty(this.service.salesOrderList(this.session, pending));
+            Assert.DoesNotContain(this.service.salesOrderList(this.session, pending), o => o.increment_id == "100000001");
             Assert.True(this.service.salesOrderHold(this.session, "100000001"));
+            Assert.Equal("holded", this.service.salesOrderInfo(this.session, "100000001").status);
             Assert.True(this.service.salesOrderUnhold(this.session, "100000001"));
+            Assert.Equal("processing", this.service.salesOrderInfo(this.session, "100000001").status);
             Assert.True(this.service.salesOrderCancel(this.session, "100000001"));
+            Assert.Contains(this.service.salesOrderList(this.session, null), o => o.increment_id == "100000001" && o.status == "canceled");
             Assert.Equal("102", Fault(() => this.service.salesOrderHold(this.session, "100000999")));
         }
 
         [Fact]
         public void Invoices() {
             string invoice = this.service.salesOrderInvoiceCreate(this.session, "100000001", new[] { new orderItemIdQty { order_item_id = 1, qty = 1 } }, "Paid", "0", "0");
-            Assert.Equal(invoice, this.service.salesOrderInvoiceInfo(this.session, invoice).increment_id);
+            salesOrderInvoiceEntity read = this.service.salesOrderInvoiceInfo(this.session, invoice);
+            Assert.Equal(new[] { invoice, "100000001", "1" }, new[] { read.increment_id, read.order_increment_id, read.state });
             Assert.Contains(this.service.salesOrderInvoiceList(this.session, null), i => i.increment_id == invoice);
             Assert.True(this.service.salesOrderInvoiceAddComment(this.session, invoice, "Thanks", "0", "0"));
             Assert.True(this.service.salesOrderInvoiceCapture(this.session, invoice));
+            Assert.Equal("2", this.service.salesOrderInvoiceInfo(this.session, invoice).state);
             Assert.True(this.service.salesOrderInvoiceVoid(this.session, invoice));
-            Assert.True(this.service.salesOrderInvoiceCancel(this.session, invoice));
+            Assert.Equal("3", this.service.salesOrderInvoiceInfo(this.session, invoice).state);
+            string other = this.service.salesOrderInvoiceCreate(this.session, "100000001", null, null, null, null);
+            Assert.True(this.service.salesOrderInvoiceCancel(this.session, other));
+            Assert.Equal("3", this.service.salesOrderInvoiceInfo(this.session, other).state);
+            Assert.Equal("102", Fault(() => this.service.salesOrderInvoiceInfo(this.session, "5")));
         }
 
         [Fact]
@@ -253,8 +277,11 @@ namespace MagentoService.Tests {
             Assert.Equal(new[] { shipment, "100000001" }, new[] { read.increment_id, read.order_increment_id });
             Assert.Contains(this.service.salesOrderShipmentList(this.session, null), s => s.increment_id == shipment);
             Assert.True(this.service.salesOrderShipmentAddComment(this.session, shipment, "On its way", null, null));
-            Assert.Equal(shipment, this.service.salesOrderShipmentAddTrack(this.session, shipment, "ups", "UPS", "1Z999").ToString());
-            Assert.True(this.service.salesOrderShipmentRemoveTrack(this.session, shipment, "1"));
+            int track = this.service.salesOrderShipmentAddTrack(this.session, shipment, "ups", "UPS", "1Z999");
+            salesOrderShipmentTrackEntity tracked = this.service.salesOrderShipmentInfo(this.session, shipment).tracks.Single();
+            Assert.Equal(new[] { track.ToString(), "ups", "UPS", "1Z999" }, new[] { tracked.track_id, tracked.carrier_code, tracked.title, tracked.number });
+            Assert.True(this.service.salesOrderShipmentRemoveTrack(this.session, shipment, track.ToString()));
+            Assert.Empty(this.service.salesOrderShipmentInfo(this.session, shipment).tracks);
             Assert.True(this.service.salesOrderShipmentSendInfo(this.session, shipment, null));
         }
 
@@ -270,11 +297,13 @@ namespace MagentoService.Tests {
 
         [Fact]
         public void ShoppingCartAndCheckout() {
-            string product = this.NewProduct("cart-1").ToString();
+            string product = this.NewProduct("cart-1").ToString(), other = this.NewProduct("cart-2").ToString();
             int quote = this.service.shoppingCartCreate(this.session, "1");
-            Assert.True(this.service.shoppingCartProductAdd(this.session, quote, new[] { new shoppingCartProductEntity { product_id = product, qty = 2, qtySpecified = true } }, null));
-            Assert.True(this.service.shoppingCartProductUpdate(this.session, quote, new[] { new shoppingCartProductEntity { product_id = product, qty = 3, qtySpecified = true } }, null));
-            Assert.Equal(product, this.service.shoppingCartProductList(this.session, quote, null).Single().product_id);
+            shoppingCartProductEntity[] lines = { new shoppingCartProductEntity { product_id = product, qty = 2, qtySpecified = true }, new shoppingCartProductEntity { sku = "cart-2", qty = 1, qtySpecified = true } };
+            Assert.True(this.service.shoppingCartProductAdd(this.session, quote, lines, null));
+            Assert.Equal(new[] { product, other }, this.service.shoppingCartProductList(this.session, quote, null).Select(p => p.product_id));
+            Assert.True(this.service.shoppingCartProductUpdate(this.session, quote, new[] { new shoppingCartProductEntity { sku = "cart-1", qty = 3, qtySpecified = true } }, null));
+            Assert.True(this.service.shoppingCartProductRemove(this.session, quote, new[] { new shoppingCartProductEntity { product_id = other } }, null));
             Assert.True(this.service.shoppingCartProductMoveToCustomerQuote(this.session, quote, new[] { new shoppingCartProductEntity { product_id = product } }, null));
             Assert.True(this.service.shoppingCartCustomerSet(this.session, quote, new shoppingCartCustomerEntity { mode = "guest", email = "eva@shop.test" }, null));
             Assert.True(this.service.shoppingCartCustomerAddresses(this.session, quote, new[] { new shoppingCartCustomerAddressEntity { mode = "billing", city = "Madrid" } }, null));
@@ -284,23 +313,25 @@ namespace MagentoService.Tests {
             Assert.True(this.service.shoppingCartPaymentMethod(this.session, quote, new shoppingCartPaymentMethodEntity { method = "checkmo" }, null));
             Assert.True(this.service.shoppingCartCouponAdd(this.session, quote, "SAVE10", null));
             shoppingCartInfoEntity info = this.service.shoppingCartInfo(this.session, quote, null);
-            Assert.Equal(new object[] { quote, "SAVE10", "1" }, new object[] { info.quote_id, info.coupon_code, info.store_id });
+            Assert.Equal(new object[] { quote, "SAVE10", "1", 1.0, 3.0, 30.0, product }, new object[] { info.quote_id, info.coupon_code, info.store_id, info.items_count, info.items_qty, info.subtotal, info.items.Single().product_id });
             Assert.True(this.service.shoppingCartCouponRemove(this.session, quote, null));
-            Assert.NotEmpty(this.service.shoppingCartTotals(this.session, quote, null));
+            Assert.Equal(new[] { 30.0, 5.0, 35.0 }, this.service.shoppingCartTotals(this.session, quote, null).Select(t => t.amount));
             Assert.Equal("Terms and Conditions", this.service.shoppingCartLicense(this.session, quote, null).Single().name);
-            Assert.Equal(quote.ToString(), this.service.shoppingCartOrder(this.session, quote, null, new[] { "1" }));
-            Assert.True(this.service.shoppingCartProductRemove(this.session, quote, new[] { new shoppingCartProductEntity { product_id = product } }, null));
-            Assert.Empty(this.service.shoppingCartProductList(this.session, quote, null));
+            string order = this.service.shoppingCartOrder(this.session, quote, null, new[] { "1" });
+            salesOrderEntity placed = this.service.salesOrderInfo(this.session, order);
+            Assert.Equal(new[] { "eva@shop.test", "35.00", "cart-1" }, new[] { placed.customer_email, placed.grand_total, placed.items.Single().sku });
+            Assert.Contains(this.service.salesOrderList(this.session, null), o => o.increment_id == order);
         }
 
         [Fact]
         public void GiftMessages() {
             int quote = this.service.shoppingCartCreate(this.session, "1");
             giftMessageEntity message = new giftMessageEntity { from = "Ana", to = "Luis", message = "Happy birthday" };
-            Assert.Equal(quote.ToString(), this.service.giftMessageSetForQuote(this.session, quote.ToString(), message, null).entityId);
-            Assert.Equal(quote.ToString(), this.service.giftMessageSetForQuoteItem(this.session, quote.ToString(), message, null).entityId);
+            giftMessageResponse set = this.service.giftMessageSetForQuote(this.session, quote.ToString(), message, null);
+            Assert.Equal(new object[] { quote.ToString(), true }, new object[] { set.entityId, set.result });
+            Assert.True(this.service.giftMessageSetForQuoteItem(this.session, quote.ToString(), message, null).result);
             giftMessageAssociativeProductsEntity[] products = { new giftMessageAssociativeProductsEntity { product = new shoppingCartProductEntity { sku = "gift-1" }, message = message } };
-            Assert.Equal(quote.ToString(), this.service.giftMessageSetForQuoteProduct(this.session, quote.ToString(), products, null).Single().entityId);
+            Assert.True(this.service.giftMessageSetForQuoteProduct(this.session, quote.ToString(), products, null).Single().result);
             Assert.Equal("102", Fault(() => this.service.giftMessageSetForQuote(this.session, "999999", message, null)));
         }
 
