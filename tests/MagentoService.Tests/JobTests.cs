@@ -339,7 +339,11 @@ namespace MagentoService.Tests {
         public void TheShopsOwnProductFeed() {
             lormeroProductsCreateEntity[] created = { new lormeroProductsCreateEntity { sku = "feed-1", name = "Feed one", price = "5.00", qty = "4" } };
             Assert.True(this.service.lormeroProductsCreate(this.session, created));
+            catalogProductReturnEntity product = this.service.catalogProductInfo(this.session, "feed-1", null, null, "sku");
+            Assert.Equal(new object[] { "feed-1", "Feed one", "5.00" }, new object[] { product.sku, product.name, product.price });
+            Assert.Contains(this.service.catalogProductList(this.session, null, null), p => p.sku == "feed-1");
             Assert.True(this.service.lormeroProductsStock(this.session, new[] { new lormeroProductsStockEntity { sku = "feed-1", qty = "9" } }));
+            Assert.Equal("9", this.service.catalogInventoryStockItemList(this.session, new[] { "feed-1" }).Single().qty);
             Assert.Equal("102", Fault(() => this.service.lormeroProductsStock(this.session, new[] { new lormeroProductsStockEntity { sku = "feed-404", qty = "1" } })));
             Assert.True(this.service.lormeroProductsTracking(this.session, "100000001", "TRACK-1"));
             Assert.Equal("102", Fault(() => this.service.lormeroProductsTracking(this.session, "100000999", "TRACK-2")));
