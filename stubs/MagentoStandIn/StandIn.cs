@@ -221,7 +221,8 @@ namespace MagentoStandIn {
                 resource += method.Substring(verb.Length).TrimEnd('s');
                 method = verb;
             }
-            // A resource whose records are others' keeps them in the last of those: the feed's products are the catalogue's.
+            // A resource whose records are others' keeps those that it makes in the last of those resources:
+            // the feed's products are the catalogue's.
             List<Record> records = this.Records(Views.ContainsKey(resource) ? Views[resource].Last() : resource);
             // The call's arguments: its scalars, in order, name records; all of them, entities spread
             // into their fields, make the fields that a record gets from the call.
