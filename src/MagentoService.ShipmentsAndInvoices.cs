@@ -9,10 +9,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderCancelOperationCompleted == null)) {
                 this.salesOrderCancelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderCancelOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderCancel", new object[] {
                     sessionId,
-                    orderIncrementId};
-            this.InvokeAsync("salesOrderCancel", @params, this.salesOrderCancelOperationCompleted, userState);
+                    orderIncrementId}, this.salesOrderCancelOperationCompleted, userState);
         }
         
         private void OnsalesOrderCancelOperationCompleted(object arg) {
@@ -39,10 +38,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentListOperationCompleted == null)) {
                 this.salesOrderShipmentListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentListOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentList", new object[] {
                     sessionId,
-                    filters};
-            this.InvokeAsync("salesOrderShipmentList", @params, this.salesOrderShipmentListOperationCompleted, userState);
+                    filters}, this.salesOrderShipmentListOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentListOperationCompleted(object arg) {
@@ -69,10 +67,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentInfoOperationCompleted == null)) {
                 this.salesOrderShipmentInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentInfoOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentInfo", new object[] {
                     sessionId,
-                    shipmentIncrementId};
-            this.InvokeAsync("salesOrderShipmentInfo", @params, this.salesOrderShipmentInfoOperationCompleted, userState);
+                    shipmentIncrementId}, this.salesOrderShipmentInfoOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentInfoOperationCompleted(object arg) {
@@ -103,14 +100,13 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentCreateOperationCompleted == null)) {
                 this.salesOrderShipmentCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentCreateOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentCreate", new object[] {
                     sessionId,
                     orderIncrementId,
                     itemsQty,
                     comment,
                     email,
-                    includeComment};
-            this.InvokeAsync("salesOrderShipmentCreate", @params, this.salesOrderShipmentCreateOperationCompleted, userState);
+                    includeComment}, this.salesOrderShipmentCreateOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentCreateOperationCompleted(object arg) {
@@ -140,13 +136,12 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentAddCommentOperationCompleted == null)) {
                 this.salesOrderShipmentAddCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentAddCommentOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentAddComment", new object[] {
                     sessionId,
                     shipmentIncrementId,
                     comment,
                     email,
-                    includeInEmail};
-            this.InvokeAsync("salesOrderShipmentAddComment", @params, this.salesOrderShipmentAddCommentOperationCompleted, userState);
+                    includeInEmail}, this.salesOrderShipmentAddCommentOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentAddCommentOperationCompleted(object arg) {
@@ -176,13 +171,12 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentAddTrackOperationCompleted == null)) {
                 this.salesOrderShipmentAddTrackOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentAddTrackOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentAddTrack", new object[] {
                     sessionId,
                     shipmentIncrementId,
                     carrier,
                     title,
-                    trackNumber};
-            this.InvokeAsync("salesOrderShipmentAddTrack", @params, this.salesOrderShipmentAddTrackOperationCompleted, userState);
+                    trackNumber}, this.salesOrderShipmentAddTrackOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentAddTrackOperationCompleted(object arg) {
@@ -210,11 +204,10 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentSendInfoOperationCompleted == null)) {
                 this.salesOrderShipmentSendInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentSendInfoOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentSendInfo", new object[] {
                     sessionId,
                     shipmentIncrementId,
-                    comment};
-            this.InvokeAsync("salesOrderShipmentSendInfo", @params, this.salesOrderShipmentSendInfoOperationCompleted, userState);
+                    comment}, this.salesOrderShipmentSendInfoOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentSendInfoOperationCompleted(object arg) {
@@ -242,11 +235,10 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentRemoveTrackOperationCompleted == null)) {
                 this.salesOrderShipmentRemoveTrackOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentRemoveTrackOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentRemoveTrack", new object[] {
                     sessionId,
                     shipmentIncrementId,
-                    trackId};
-            this.InvokeAsync("salesOrderShipmentRemoveTrack", @params, this.salesOrderShipmentRemoveTrackOperationCompleted, userState);
+                    trackId}, this.salesOrderShipmentRemoveTrackOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentRemoveTrackOperationCompleted(object arg) {
@@ -273,10 +265,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderShipmentGetCarriersOperationCompleted == null)) {
                 this.salesOrderShipmentGetCarriersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderShipmentGetCarriersOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderShipmentGetCarriers", new object[] {
                     sessionId,
-                    orderIncrementId};
-            this.InvokeAsync("salesOrderShipmentGetCarriers", @params, this.salesOrderShipmentGetCarriersOperationCompleted, userState);
+                    orderIncrementId}, this.salesOrderShipmentGetCarriersOperationCompleted, userState);
         }
         
         private void OnsalesOrderShipmentGetCarriersOperationCompleted(object arg) {
@@ -303,10 +294,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderInvoiceListOperationCompleted == null)) {
                 this.salesOrderInvoiceListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceListOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderInvoiceList", new object[] {
                     sessionId,
-                    filters};
-            this.InvokeAsync("salesOrderInvoiceList", @params, this.salesOrderInvoiceListOperationCompleted, userState);
+                    filters}, this.salesOrderInvoiceListOperationCompleted, userState);
         }
         
         private void OnsalesOrderInvoiceListOperationCompleted(object arg) {
@@ -333,10 +323,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderInvoiceInfoOperationCompleted == null)) {
                 this.salesOrderInvoiceInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceInfoOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderInvoiceInfo", new object[] {
                     sessionId,
-                    invoiceIncrementId};
-            this.InvokeAsync("salesOrderInvoiceInfo", @params, this.salesOrderInvoiceInfoOperationCompleted, userState);
+                    invoiceIncrementId}, this.salesOrderInvoiceInfoOperationCompleted, userState);
         }
         
         private void OnsalesOrderInvoiceInfoOperationCompleted(object arg) {
@@ -367,14 +356,13 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderInvoiceCreateOperationCompleted == null)) {
                 this.salesOrderInvoiceCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCreateOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderInvoiceCreate", new object[] {
                     sessionId,
                     invoiceIncrementId,
                     itemsQty,
                     comment,
                     email,
-                    includeComment};
-            this.InvokeAsync("salesOrderInvoiceCreate", @params, this.salesOrderInvoiceCreateOperationCompleted, userState);
+                    includeComment}, this.salesOrderInvoiceCreateOperationCompleted, userState);
         }
         
         private void OnsalesOrderInvoiceCreateOperationCompleted(object arg) {
@@ -404,13 +392,12 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderInvoiceAddCommentOperationCompleted == null)) {
                 this.salesOrderInvoiceAddCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceAddCommentOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderInvoiceAddComment", new object[] {
                     sessionId,
                     invoiceIncrementId,
                     comment,
                     email,
-                    includeComment};
-            this.InvokeAsync("salesOrderInvoiceAddComment", @params, this.salesOrderInvoiceAddCommentOperationCompleted, userState);
+                    includeComment}, this.salesOrderInvoiceAddCommentOperationCompleted, userState);
         }
         
         private void OnsalesOrderInvoiceAddCommentOperationCompleted(object arg) {
@@ -437,10 +424,9 @@ namespace lormero.Negocio.ws_Magento_NorraBex {
             if ((this.salesOrderInvoiceCaptureOperationCompleted == null)) {
                 this.salesOrderInvoiceCaptureOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCaptureOperationCompleted);
             }
-            object[] @params = new object[] {
+            this.InvokeAsync("salesOrderInvoiceCapture", new object[] {
                     sessionId,
-                    invoiceIncrementId};
-            this.InvokeAsync("salesOrderInvoiceCapture", @params, this.salesOrderInvoiceCaptureOperationCompleted, userState);
+                    invoiceIncrementId}, this.salesOrderInvoiceCaptureOperationCompleted, userState);
         }
         
         private void OnsalesOrderInvoiceCaptureOperationCompleted(object arg) {
